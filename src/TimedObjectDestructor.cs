@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class TimedObjectDestructor : MonoBehaviour
+public class TimedObjectDestructor : MonoBehaviour
 {
     public float timeOut;
 
